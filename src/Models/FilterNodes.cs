@@ -1,0 +1,71 @@
+using Microsoft.Kiota.Abstractions.Serialization;
+using System;
+using System.Collections.Generic;
+namespace ElvaTra.Models {
+    /// <summary>
+    /// Client-side model of one node filter. The IDs, node type, mode and flag are each nullable,
+    /// so a field absent from the JSON stays null.
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Kiota", "1.0.0")]
+    public class FilterNodes : IParsable {
+        /// <summary>
+        /// Flag whether the filter selection is used
+        /// </summary>
+        public bool? IsActive { get; set; }
+        /// <summary>
+        /// Filter mode: INCLUDE / EXCLUDE
+        /// </summary>
+        public FilterMode? Mode { get; set; }
+        /// <summary>
+        /// Node IDs, separated by space
+        /// </summary>
+        public string? Nodes { get; set; }
+        /// <summary>
+        /// Node type
+        /// </summary>
+        public FilterNodeType? NodeType { get; set; }
+        /// <summary>
+        /// Instantiates a new filterNodes and sets the default values.
+        /// </summary>
+        public FilterNodes() {
+        }
+        /// <summary>
+        /// Creates a new instance of the appropriate class based on discriminator value
+        /// </summary>
+        /// <returns>A <see cref="global::ElvaTra.Models.FilterNodes"/></returns>
+        /// <param name="parseNode">The parse node to use to read the discriminator value and create the object</param>
+        public static global::ElvaTra.Models.FilterNodes CreateFromDiscriminatorValue(IParseNode parseNode) {
+            // A null node is rejected up front, even though the node is never read afterwards.
+            if(parseNode == null) throw new ArgumentNullException(nameof(parseNode));
+            // No discriminator is inspected, so the result is always a plain FilterNodes and never
+            // a subtype.
+            return new global::ElvaTra.Models.FilterNodes();
+        }
+        /// <summary>
+        /// The deserialization information for the current model
+        /// </summary>
+        public virtual IDictionary<string, Action<IParseNode>> GetFieldDeserializers() {
+            // Keys must match the JSON names exactly. "nodes" and "nodeType" are distinct keys.
+            // Any other property is not assigned.
+            return new Dictionary<string, Action<IParseNode>> {
+                {"isActive", n => { IsActive = n.GetBoolValue(); } },
+                {"mode", n => { Mode = n.GetEnumValue<FilterMode>(); } },
+                {"nodeType", n => { NodeType = n.GetEnumValue<FilterNodeType>(); } },
+                {"nodes", n => { Nodes = n.GetStringValue(); } },
+            };
+        }
+        /// <summary>
+        /// Serializes information the current object
+        /// </summary>
+        /// <param name="writer">Serialization writer to use to serialize this model</param>
+        public virtual void Serialize(ISerializationWriter writer) {
+            if(writer == null) throw new ArgumentNullException(nameof(writer));
+            // Each property is handed to the writer in this order, which only needs to match by
+            // name, not position. Nodes is sent as the unsplit ID string.
+            writer.WriteBoolValue("isActive", IsActive);
+            writer.WriteEnumValue<FilterMode>("mode", Mode);
+            writer.WriteStringValue("nodes", Nodes);
+            writer.WriteEnumValue<FilterNodeType>("nodeType", NodeType);
+        }
+    }
+}
