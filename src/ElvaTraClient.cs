@@ -28,9 +28,12 @@ namespace ElvaTra
                 {
                     ServerCertificateCustomValidationCallback = HttpClientHandler.DangerousAcceptAnyServerCertificateValidator,
                 },
-                new global::Microsoft.Kiota.Http.HttpClientLibrary.Middleware.Options.RedirectHandlerOption
+                new global::Microsoft.Kiota.Abstractions.IRequestOption[]
                 {
-                    AllowRedirectOnSchemeChange = true,
+                    new global::Microsoft.Kiota.Http.HttpClientLibrary.Middleware.Options.RedirectHandlerOption
+                    {
+                        AllowRedirectOnSchemeChange = true,
+                    },
                 }
             );
             httpClient.Timeout = TimeSpan.FromMinutes(30);

@@ -3,8 +3,6 @@ using System;
 using System.Collections.Generic;
 using Microsoft.Kiota.Abstractions.Serialization;
 using ElvaTra.Models;
-using ElvaTra.Models.ModelsModelTasks;
-using ElvaTra.Models.ModelsTextLines;
 namespace ElvaTra.Models {
     /// <summary>
     /// Settings for a buckling analysis, sent as a request body and read back from service

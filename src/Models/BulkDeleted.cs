@@ -3,8 +3,6 @@ using System;
 using System.Collections.Generic;
 using Microsoft.Kiota.Abstractions.Serialization;
 using ElvaTra.Models;
-using ElvaTra.Models.ModelsModelTasks;
-using ElvaTra.Models.ModelsTextLines;
 namespace ElvaTra.Models {
     /// <summary>
     /// One item that a bulk delete removed, identified only by its id.

@@ -4,8 +4,6 @@ using System.Collections.Generic;
 using Microsoft.Kiota.Abstractions.Extensions;
 using Microsoft.Kiota.Abstractions.Serialization;
 using ElvaTra.Models;
-using ElvaTra.Models.ModelsModelTasks;
-using ElvaTra.Models.ModelsTextLines;
 namespace ElvaTra.Models {
     /// <summary>
     /// Result of a bulk delete, holding both the ids that were removed and the per-item failures.

@@ -4,8 +4,6 @@ using System.Collections.Generic;
 using Microsoft.Kiota.Abstractions.Extensions;
 using Microsoft.Kiota.Abstractions.Serialization;
 using ElvaTra.Models;
-using ElvaTra.Models.ModelsModelTasks;
-using ElvaTra.Models.ModelsTextLines;
 namespace ElvaTra.Models {
     /// <summary>
     /// Describes one failure in a bulk operation. It can refer to a single item by Id or Index, or

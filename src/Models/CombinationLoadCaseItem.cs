@@ -3,8 +3,6 @@ using System;
 using System.Collections.Generic;
 using Microsoft.Kiota.Abstractions.Serialization;
 using ElvaTra.Models;
-using ElvaTra.Models.ModelsModelTasks;
-using ElvaTra.Models.ModelsTextLines;
 namespace ElvaTra.Models {
     /// <summary>
     /// One term of a combination. For example, LoadCase 2 with factor 1.5 contributes 1.5 times the

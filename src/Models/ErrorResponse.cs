@@ -9,7 +9,7 @@ namespace ElvaTra.Models
     // directly. Message is inherited and is not filled from any field of the payload.
     [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
     #pragma warning disable CS1591
-    public class ErrorResponse : ApiException, IParsable 
+    public partial class ErrorResponse : ApiException, IParsable 
     #pragma warning restore CS1591
     {
         /// <summary>Detailed error information</summary>
@@ -51,8 +51,8 @@ namespace ElvaTra.Models
         /// </summary>
         public virtual IDictionary<string, Action<IParseNode>> GetFieldDeserializers()
         {
-            // The wire key "source" maps to SourceEscaped. The name is escaped so it does not
-            // clash with the Source property inherited from Exception.
+            // The wire key "source" sets both SourceEscaped and Source (the second part's name for
+            // the same field).
             return new Dictionary<string, Action<IParseNode>>
             {
                 { "detail", n => { Detail = n.GetStringValue(); } },
@@ -60,10 +60,14 @@ namespace ElvaTra.Models
                 { "errors", n => { Errors = n.GetCollectionOfObjectValues<global::ElvaTra.Models.ValidationError>(global::ElvaTra.Models.ValidationError.CreateFromDiscriminatorValue)?.AsList(); } },
                 { "extensions", n => { Extensions = n.GetObjectValue<global::ElvaTra.Models.ErrorResponse_extensions>(global::ElvaTra.Models.ErrorResponse_extensions.CreateFromDiscriminatorValue); } },
                 { "instance", n => { Instance = n.GetStringValue(); } },
-                { "source", n => { SourceEscaped = n.GetEnumValue<global::ElvaTra.Models.ErrorSource>(); } },
+                { "source", n => { SourceEscaped = Source = n.GetEnumValue<global::ElvaTra.Models.ErrorSource>(); } },
                 { "status", n => { Status = n.GetIntValue(); } },
                 { "timestamp", n => { Timestamp = n.GetDateTimeOffsetValue(); } },
                 { "title", n => { Title = n.GetStringValue(); } },
+                { "errorId", n => { ErrorId = n.GetGuidValue(); } },
+                { "exceptionDetails", n => { ExceptionDetails = n.GetStringValue(); } },
+                { "userMessage", n => { UserMessage = n.GetStringValue(); } },
+                { "userMessageDetails", n => { UserMessageDetails = n.GetStringValue(); } },
             };
         }
         /// <summary>
@@ -78,12 +82,16 @@ namespace ElvaTra.Models
             writer.WriteCollectionOfObjectValues<global::ElvaTra.Models.ValidationError>("errors", Errors);
             writer.WriteObjectValue<global::ElvaTra.Models.ErrorResponse_extensions>("extensions", Extensions);
             writer.WriteStringValue("instance", Instance);
-            // Written under "source" to mirror the deserializer. Exception.Source is never
-            // serialized.
-            writer.WriteEnumValue<global::ElvaTra.Models.ErrorSource>("source", SourceEscaped);
+            // Written once under "source" to mirror the deserializer; Source is used when
+            // SourceEscaped is not set.
+            writer.WriteEnumValue<global::ElvaTra.Models.ErrorSource>("source", SourceEscaped ?? Source);
             writer.WriteIntValue("status", Status);
             writer.WriteDateTimeOffsetValue("timestamp", Timestamp);
             writer.WriteStringValue("title", Title);
+            writer.WriteGuidValue("errorId", ErrorId);
+            writer.WriteStringValue("exceptionDetails", ExceptionDetails);
+            writer.WriteStringValue("userMessage", UserMessage);
+            writer.WriteStringValue("userMessageDetails", UserMessageDetails);
         }
     }
 }

@@ -1,5 +1,4 @@
 using Microsoft.Kiota.Abstractions.Serialization;
-using ElvaTra.Models.ODataErrors;
 using System;
 using System.Collections.Generic;
 namespace ElvaTra.Models {

@@ -1,4 +1,5 @@
 using Microsoft.Kiota.Abstractions;
+using Microsoft.Kiota.Abstractions.Serialization;
 using ElvaTra.Models;
 using ElvaTra.Job.Query.Analysis.Static.PlateElementStresses.Metadata;
 using System;

@@ -1,4 +1,5 @@
 using Microsoft.Kiota.Abstractions;
+using Microsoft.Kiota.Abstractions.Serialization;
 using ElvaTra.Models;
 using System;
 using System.Collections.Generic;

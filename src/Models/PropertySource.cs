@@ -1,0 +1,14 @@
+using Microsoft.Kiota.Abstractions.Serialization;
+using System.Runtime.Serialization;
+namespace ElvaTra.Models {
+    /// <summary>
+    /// Where a property comes from.
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+    public enum PropertySource {
+        [EnumMember(Value = "User")]
+        User,
+        [EnumMember(Value = "Library")]
+        Library,
+    }
+}

@@ -1,0 +1,18 @@
+using Microsoft.Kiota.Abstractions.Serialization;
+using System.Runtime.Serialization;
+namespace ElvaTra.Models {
+    /// <summary>
+    /// Translation unit.
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+    public enum TranslationUnit {
+        [EnumMember(Value = "mm")]
+        Mm,
+        [EnumMember(Value = "cm")]
+        Cm,
+        [EnumMember(Value = "m")]
+        M,
+        [EnumMember(Value = "in")]
+        In,
+    }
+}
