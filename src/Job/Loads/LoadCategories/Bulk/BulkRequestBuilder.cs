@@ -1,0 +1,203 @@
+using Microsoft.Kiota.Abstractions;
+using Microsoft.Kiota.Abstractions.Extensions;
+using Microsoft.Kiota.Abstractions.Serialization;
+using ElvaTra.Models;
+using System;
+using System.CodeDom.Compiler;
+using System.Collections.Generic;
+using System.Threading;
+using System.Threading.Tasks;
+namespace ElvaTra.Job.Loads.LoadCategories.Bulk {
+    /// <summary>
+    /// Builds and executes requests for operations under \job\loads\load-categories\bulk
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+    public class BulkRequestBuilder : BaseRequestBuilder {
+        /// <summary>
+        /// Instantiates a new <see cref="global::ElvaTra.Job.Loads.LoadCategories.Bulk.BulkRequestBuilder"/> and sets the default values.
+        /// </summary>
+        /// <param name="pathParameters">The raw url or the url-template parameters for the request.</param>
+        /// <param name="requestAdapter">The request adapter to use to execute the requests.</param>
+        public BulkRequestBuilder(Dictionary<string, object> pathParameters, IRequestAdapter requestAdapter) : base(requestAdapter, "{+baseurl}/job/loads/load-categories/bulk{?continueOnError*}", pathParameters) {
+        }
+        /// <summary>
+        /// Instantiates a new <see cref="global::ElvaTra.Job.Loads.LoadCategories.Bulk.BulkRequestBuilder"/> and sets the default values.
+        /// </summary>
+        /// <param name="rawUrl">The raw URL to use for the request builder.</param>
+        /// <param name="requestAdapter">The request adapter to use to execute the requests.</param>
+        public BulkRequestBuilder(string rawUrl, IRequestAdapter requestAdapter) : base(requestAdapter, "{+baseurl}/job/loads/load-categories/bulk{?continueOnError*}", rawUrl) {
+        }
+        /// <summary>
+        /// Bulk delete LoadCategories
+        /// </summary>
+        /// <returns>A Task&lt;BulkDeletedBulkResult&gt;</returns>
+        /// <param name="body">The request body</param>
+        /// <param name="cancellationToken">Cancellation token to use when cancelling requests</param>
+        /// <param name="requestConfiguration">Configuration for the request such as headers, query parameters, and middleware options.</param>
+        /// <exception cref="global::System.ArgumentNullException">Thrown when a required parameter is null.</exception>
+        #nullable enable
+        public async Task<global::ElvaTra.Models.BulkDeletedBulkResult?> DeleteAsync(List<int?> body, Action<RequestConfiguration<global::ElvaTra.Job.Loads.LoadCategories.Bulk.BulkRequestBuilder.BulkRequestBuilderDeleteQueryParameters>>? requestConfiguration = default, CancellationToken cancellationToken = default) {
+            if(body == null) throw new ArgumentNullException(nameof(body));
+            var requestInfo = ToDeleteRequestInformation(body, requestConfiguration);
+            var errorMapping = new Dictionary<string, ParsableFactory<IParsable>> {
+                {"400", global::ElvaTra.Models.ErrorResponse.CreateFromDiscriminatorValue},
+                {"403", global::ElvaTra.Models.ErrorResponse.CreateFromDiscriminatorValue},
+                {"404", global::ElvaTra.Models.ErrorResponse.CreateFromDiscriminatorValue},
+                {"500", global::ElvaTra.Models.ErrorResponse.CreateFromDiscriminatorValue},
+            };
+            return await this.RequestAdapter.SendAsync<global::ElvaTra.Models.BulkDeletedBulkResult>(requestInfo, global::ElvaTra.Models.BulkDeletedBulkResult.CreateFromDiscriminatorValue, errorMapping, cancellationToken).ConfigureAwait(false);
+        }
+        #nullable restore
+        /// <summary>
+        /// Bulk update LoadCategories
+        /// </summary>
+        /// <returns>A Task&lt;LoadCategoryBulkResult&gt;</returns>
+        /// <param name="body">The request body</param>
+        /// <param name="cancellationToken">Cancellation token to use when cancelling requests</param>
+        /// <param name="requestConfiguration">Configuration for the request such as headers, query parameters, and middleware options.</param>
+        /// <exception cref="global::System.ArgumentNullException">Thrown when a required parameter is null.</exception>
+        #nullable enable
+        public async Task<global::ElvaTra.Models.LoadCategoryBulkResult?> PatchAsync(List<global::ElvaTra.Models.LoadCategoryUpdate> body, Action<RequestConfiguration<global::ElvaTra.Job.Loads.LoadCategories.Bulk.BulkRequestBuilder.BulkRequestBuilderPatchQueryParameters>>? requestConfiguration = default, CancellationToken cancellationToken = default) {
+            if(body == null) throw new ArgumentNullException(nameof(body));
+            var requestInfo = ToPatchRequestInformation(body, requestConfiguration);
+            var errorMapping = new Dictionary<string, ParsableFactory<IParsable>> {
+                {"400", global::ElvaTra.Models.ErrorResponse.CreateFromDiscriminatorValue},
+                {"403", global::ElvaTra.Models.ErrorResponse.CreateFromDiscriminatorValue},
+                {"404", global::ElvaTra.Models.ErrorResponse.CreateFromDiscriminatorValue},
+                {"500", global::ElvaTra.Models.ErrorResponse.CreateFromDiscriminatorValue},
+            };
+            return await this.RequestAdapter.SendAsync<global::ElvaTra.Models.LoadCategoryBulkResult>(requestInfo, global::ElvaTra.Models.LoadCategoryBulkResult.CreateFromDiscriminatorValue, errorMapping, cancellationToken).ConfigureAwait(false);
+        }
+        #nullable restore
+        /// <summary>
+        /// Bulk create LoadCategories
+        /// </summary>
+        /// <returns>A Task&lt;LoadCategoryBulkResult&gt;</returns>
+        /// <param name="body">The request body</param>
+        /// <param name="cancellationToken">Cancellation token to use when cancelling requests</param>
+        /// <param name="requestConfiguration">Configuration for the request such as headers, query parameters, and middleware options.</param>
+        /// <exception cref="global::System.ArgumentNullException">Thrown when a required parameter is null.</exception>
+        #nullable enable
+        public async Task<global::ElvaTra.Models.LoadCategoryBulkResult?> PostAsync(List<global::ElvaTra.Models.LoadCategoryCreate> body, Action<RequestConfiguration<global::ElvaTra.Job.Loads.LoadCategories.Bulk.BulkRequestBuilder.BulkRequestBuilderPostQueryParameters>>? requestConfiguration = default, CancellationToken cancellationToken = default) {
+            if(body == null) throw new ArgumentNullException(nameof(body));
+            var requestInfo = ToPostRequestInformation(body, requestConfiguration);
+            var errorMapping = new Dictionary<string, ParsableFactory<IParsable>> {
+                {"400", global::ElvaTra.Models.ErrorResponse.CreateFromDiscriminatorValue},
+                {"403", global::ElvaTra.Models.ErrorResponse.CreateFromDiscriminatorValue},
+                {"404", global::ElvaTra.Models.ErrorResponse.CreateFromDiscriminatorValue},
+                {"500", global::ElvaTra.Models.ErrorResponse.CreateFromDiscriminatorValue},
+            };
+            return await this.RequestAdapter.SendAsync<global::ElvaTra.Models.LoadCategoryBulkResult>(requestInfo, global::ElvaTra.Models.LoadCategoryBulkResult.CreateFromDiscriminatorValue, errorMapping, cancellationToken).ConfigureAwait(false);
+        }
+        #nullable restore
+    [GeneratedCode("Kiota", "1.0.0")]
+    #pragma warning disable CS1591
+    public class BulkRequestBuilderDeleteQueryParameters 
+    {
+        /// <summary>Continue processing remaining items when an individual item fails validation or lookup. Failed items are reported in the failures array. (Default: true)</summary>
+        [QueryParameter("continueOnError")]
+        public bool? ContinueOnError { get; set; }
+    }
+    #pragma warning restore CS1591
+    /// <summary>
+    /// Configuration for the request such as headers, query parameters, and middleware options.
+    /// </summary>
+    [Obsolete("This class is deprecated. Please use the generic RequestConfiguration class generated by the generator.")]
+    [GeneratedCode("Kiota", "1.0.0")]
+    #pragma warning disable CS1591
+    public class BulkRequestBuilderDeleteRequestConfiguration : RequestConfiguration<global::ElvaTra.Job.Loads.LoadCategories.Bulk.BulkRequestBuilder.BulkRequestBuilderDeleteQueryParameters> 
+    #pragma warning restore CS1591
+    {
+    }
+    [GeneratedCode("Kiota", "1.0.0")]
+    #pragma warning disable CS1591
+    public class BulkRequestBuilderPatchQueryParameters 
+    {
+        /// <summary>Continue processing remaining items when an individual item fails validation or lookup. Failed items are reported in the failures array. (Default: false)</summary>
+        [QueryParameter("continueOnError")]
+        public bool? ContinueOnError { get; set; }
+    }
+    #pragma warning restore CS1591
+    /// <summary>
+    /// Configuration for the request such as headers, query parameters, and middleware options.
+    /// </summary>
+    [Obsolete("This class is deprecated. Please use the generic RequestConfiguration class generated by the generator.")]
+    [GeneratedCode("Kiota", "1.0.0")]
+    #pragma warning disable CS1591
+    public class BulkRequestBuilderPatchRequestConfiguration : RequestConfiguration<global::ElvaTra.Job.Loads.LoadCategories.Bulk.BulkRequestBuilder.BulkRequestBuilderPatchQueryParameters> 
+    #pragma warning restore CS1591
+    {
+    }
+    [GeneratedCode("Kiota", "1.0.0")]
+    #pragma warning disable CS1591
+    public class BulkRequestBuilderPostQueryParameters 
+    {
+        /// <summary>Continue processing remaining items when an individual item fails validation or lookup. Failed items are reported in the failures array. (Default: false)</summary>
+        [QueryParameter("continueOnError")]
+        public bool? ContinueOnError { get; set; }
+    }
+    #pragma warning restore CS1591
+    /// <summary>
+    /// Configuration for the request such as headers, query parameters, and middleware options.
+    /// </summary>
+    [Obsolete("This class is deprecated. Please use the generic RequestConfiguration class generated by the generator.")]
+    [GeneratedCode("Kiota", "1.0.0")]
+    #pragma warning disable CS1591
+    public class BulkRequestBuilderPostRequestConfiguration : RequestConfiguration<global::ElvaTra.Job.Loads.LoadCategories.Bulk.BulkRequestBuilder.BulkRequestBuilderPostQueryParameters> 
+    #pragma warning restore CS1591
+    {
+    }
+#nullable enable
+        /// <summary>
+        /// Bulk delete LoadCategories
+        /// </summary>
+        /// <returns>A <see cref="RequestInformation"/></returns>
+        /// <param name="body">The request body</param>
+        /// <param name="requestConfiguration">Configuration for the request such as headers, query parameters, and middleware options.</param>
+        public RequestInformation ToDeleteRequestInformation(List<int?> body, Action<RequestConfiguration<global::ElvaTra.Job.Loads.LoadCategories.Bulk.BulkRequestBuilder.BulkRequestBuilderDeleteQueryParameters>>? requestConfiguration = default) {
+            if(body == null) throw new ArgumentNullException(nameof(body));
+            var requestInfo = new RequestInformation(Method.DELETE, UrlTemplate, PathParameters);
+            requestInfo.Configure(requestConfiguration);
+            requestInfo.Headers.TryAdd("Accept", "application/json");
+            requestInfo.SetContentFromScalarCollection(RequestAdapter, "application/json", body);
+            return requestInfo;
+        }
+        /// <summary>
+        /// Bulk update LoadCategories
+        /// </summary>
+        /// <returns>A <see cref="RequestInformation"/></returns>
+        /// <param name="body">The request body</param>
+        /// <param name="requestConfiguration">Configuration for the request such as headers, query parameters, and middleware options.</param>
+        public RequestInformation ToPatchRequestInformation(List<global::ElvaTra.Models.LoadCategoryUpdate> body, Action<RequestConfiguration<global::ElvaTra.Job.Loads.LoadCategories.Bulk.BulkRequestBuilder.BulkRequestBuilderPatchQueryParameters>>? requestConfiguration = default) {
+            if(body == null) throw new ArgumentNullException(nameof(body));
+            var requestInfo = new RequestInformation(Method.PATCH, UrlTemplate, PathParameters);
+            requestInfo.Configure(requestConfiguration);
+            requestInfo.Headers.TryAdd("Accept", "application/json");
+            requestInfo.SetContentFromParsable(RequestAdapter, "application/json", body);
+            return requestInfo;
+        }
+        /// <summary>
+        /// Bulk create LoadCategories
+        /// </summary>
+        /// <returns>A <see cref="RequestInformation"/></returns>
+        /// <param name="body">The request body</param>
+        /// <param name="requestConfiguration">Configuration for the request such as headers, query parameters, and middleware options.</param>
+        public RequestInformation ToPostRequestInformation(List<global::ElvaTra.Models.LoadCategoryCreate> body, Action<RequestConfiguration<global::ElvaTra.Job.Loads.LoadCategories.Bulk.BulkRequestBuilder.BulkRequestBuilderPostQueryParameters>>? requestConfiguration = default) {
+            if(body == null) throw new ArgumentNullException(nameof(body));
+            var requestInfo = new RequestInformation(Method.POST, UrlTemplate, PathParameters);
+            requestInfo.Configure(requestConfiguration);
+            requestInfo.Headers.TryAdd("Accept", "application/json");
+            requestInfo.SetContentFromParsable(RequestAdapter, "application/json", body);
+            return requestInfo;
+        }
+#nullable restore
+        /// <summary>
+        /// Returns a request builder with the provided arbitrary URL. Using this method means any other path or query parameters are ignored.
+        /// </summary>
+        /// <returns>A <see cref="global::ElvaTra.Job.Loads.LoadCategories.Bulk.BulkRequestBuilder"/></returns>
+        /// <param name="rawUrl">The raw URL to use for the request builder.</param>
+        public BulkRequestBuilder WithUrl(string rawUrl) {
+            return new global::ElvaTra.Job.Loads.LoadCategories.Bulk.BulkRequestBuilder(rawUrl, RequestAdapter);
+        }
+    }
+}
