@@ -1,0 +1,80 @@
+using Microsoft.Kiota.Abstractions;
+using Microsoft.Kiota.Abstractions.Extensions;
+using Microsoft.Kiota.Abstractions.Serialization;
+using ElvaTra.Models;
+using System;
+using System.CodeDom.Compiler;
+using System.Collections.Generic;
+using System.IO;
+using System.Threading;
+using System.Threading.Tasks;
+namespace ElvaTra.Job.OpenSample {
+    /// <summary>
+    /// Builds and executes requests for operations under \job\open-sample
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+    public class OpenSampleRequestBuilder : BaseRequestBuilder {
+        /// <summary>
+        /// Opens one of the EVRERIX sample jobs.
+        /// </summary>
+        /// <param name="body">The request body</param>
+        /// <param name="requestConfiguration">Configuration for the request such as headers, query parameters, and middleware options.</param>
+        /// <param name="cancellationToken">Cancellation token to use when cancelling requests</param>
+        /// <exception cref="global::ElvaTra.Models.ErrorResponse">Thrown when the server returns an error response.</exception>
+        public async Task<global::ElvaTra.Models.JobStatus?> PostAsync(global::ElvaTra.Models.OpenSampleRequest body, Action<RequestConfiguration<DefaultQueryParameters>>? requestConfiguration = default, CancellationToken cancellationToken = default) {
+            _ = body ?? throw new ArgumentNullException(nameof(body));
+            var requestInfo = ToPostRequestInformation(body, requestConfiguration);
+            var errorMapping = new Dictionary<string, ParsableFactory<IParsable>> {
+                {"400", global::ElvaTra.Models.ErrorResponse.CreateFromDiscriminatorValue},
+                {"403", global::ElvaTra.Models.ErrorResponse.CreateFromDiscriminatorValue},
+                {"404", global::ElvaTra.Models.ErrorResponse.CreateFromDiscriminatorValue},
+                {"409", global::ElvaTra.Models.ErrorResponse.CreateFromDiscriminatorValue},
+                {"500", global::ElvaTra.Models.ErrorResponse.CreateFromDiscriminatorValue},
+            };
+            return await RequestAdapter.SendAsync<global::ElvaTra.Models.JobStatus>(requestInfo, global::ElvaTra.Models.JobStatus.CreateFromDiscriminatorValue, errorMapping, cancellationToken).ConfigureAwait(false);
+        }
+        /// <summary>
+        /// Instantiates a new OpenSampleRequestBuilder and sets the default values.
+        /// </summary>
+        /// <param name="pathParameters">The raw url or the Url template parameters for the request.</param>
+        /// <param name="requestAdapter">The request adapter to use to execute the requests.</param>
+        public OpenSampleRequestBuilder(Dictionary<string, object> pathParameters, IRequestAdapter requestAdapter) : base(requestAdapter, "{+baseurl}/job/open-sample", pathParameters) {
+        }
+        /// <summary>
+        /// Instantiates a new OpenSampleRequestBuilder and sets the default values.
+        /// </summary>
+        /// <param name="rawUrl">The raw URL to use for the request builder.</param>
+        /// <param name="requestAdapter">The request adapter to use to execute the requests.</param>
+        public OpenSampleRequestBuilder(string rawUrl, IRequestAdapter requestAdapter) : base(requestAdapter, "{+baseurl}/job/open-sample", rawUrl) {
+        }
+        /// <summary>
+        /// Opens one of the EVRERIX sample jobs.
+        /// </summary>
+        /// <param name="body">The request body</param>
+        /// <param name="requestConfiguration">Configuration for the request such as headers, query parameters, and middleware options.</param>
+        /// <returns>A <see cref="RequestInformation"/></returns>
+        public RequestInformation ToPostRequestInformation(global::ElvaTra.Models.OpenSampleRequest body, Action<RequestConfiguration<DefaultQueryParameters>>? requestConfiguration = default) {
+            _ = body ?? throw new ArgumentNullException(nameof(body));
+            var requestInfo = new RequestInformation(Method.POST, UrlTemplate, PathParameters);
+            requestInfo.Configure(requestConfiguration);
+            requestInfo.Headers.TryAdd("Accept", "application/json");
+            requestInfo.SetContentFromParsable(RequestAdapter, "application/json", body);
+            return requestInfo;
+        }
+        /// <summary>
+        /// Returns a request builder with the provided arbitrary URL. Using this method means any other path or query parameters are ignored.
+        /// </summary>
+        /// <param name="rawUrl">The raw URL to use for the request builder.</param>
+        /// <returns>A <see cref="OpenSampleRequestBuilder"/></returns>
+        public OpenSampleRequestBuilder WithUrl(string rawUrl) {
+            return new OpenSampleRequestBuilder(rawUrl, RequestAdapter);
+        }
+        /// <summary>
+        /// Opens one of the EVRERIX sample jobs.
+        /// </summary>
+        [Obsolete("This class is deprecated. Please use the generic RequestConfiguration class generated by the generator.")]
+        [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+        public class OpenSampleRequestBuilderPostRequestConfiguration : RequestConfiguration<DefaultQueryParameters> {
+        }
+    }
+}

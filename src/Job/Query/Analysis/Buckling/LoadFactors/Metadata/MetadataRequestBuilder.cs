@@ -1,0 +1,78 @@
+using Microsoft.Kiota.Abstractions;
+using Microsoft.Kiota.Abstractions.Serialization;
+using System.Collections.Generic;
+using System.IO;
+using System.Threading;
+using System;
+using System.Threading.Tasks;
+namespace ElvaTra.Job.Query.Analysis.Buckling.LoadFactors.Metadata {
+    /// <summary>
+    /// Builds and executes requests for operations under /job/query/analysis/buckling/load-factors/metadata
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+    public class MetadataRequestBuilder : BaseRequestBuilder
+    {
+        /// <summary>
+        /// The metadata request builder.
+        /// </summary>
+        /// <param name="pathParameters">Path parameters for the request</param>
+        /// <param name="requestAdapter">The request adapter to use to execute the requests.</param>
+        public MetadataRequestBuilder(Dictionary<string, object> pathParameters, IRequestAdapter requestAdapter) : base(requestAdapter, "{+baseurl}/job/query/analysis/buckling/load-factors/metadata", pathParameters) {
+        }
+        /// <summary>
+        /// The metadata request builder.
+        /// </summary>
+        /// <param name="rawUrl">The raw URL to use for the request builder.</param>
+        /// <param name="requestAdapter">The request adapter to use to execute the requests.</param>
+        public MetadataRequestBuilder(string rawUrl, IRequestAdapter requestAdapter) : base(requestAdapter, "{+baseurl}/job/query/analysis/buckling/load-factors/metadata", rawUrl) {
+        }
+        /// <summary>
+        /// Gets metadata for this facet type - available coordinate systems, origin tabs, facet modes, min/max element IDs, etc.
+        /// </summary>
+        /// <param name="requestConfiguration">Configuration for the request such as headers, query parameters, and middleware options.</param>
+        /// <param name="cancellationToken">Cancellation token to use when cancelling requests</param>
+        /// <exception cref="global::ElvaTra.Models.ErrorResponse">When receiving a 403, 404 or 500 status code</exception>
+        /// <returns>A <see cref="global::ElvaTra.Models.ResourceMetadata"/></returns>
+#if NETSTANDARD2_1_OR_GREATER || NETCOREAPP3_1_OR_GREATER
+#nullable enable
+        public async Task<global::ElvaTra.Models.ResourceMetadata?> GetAsync(Action<RequestConfiguration<DefaultQueryParameters>>? requestConfiguration = default, CancellationToken cancellationToken = default) {
+#nullable restore
+#else
+        public async Task<global::ElvaTra.Models.ResourceMetadata> GetAsync(Action<RequestConfiguration<DefaultQueryParameters>> requestConfiguration = default, CancellationToken cancellationToken = default) {
+#endif
+            var requestInfo = ToGetRequestInformation(requestConfiguration);
+            var errorMapping = new Dictionary<string, ParsableFactory<IParsable>> {
+                {"403", global::ElvaTra.Models.ErrorResponse.CreateFromDiscriminatorValue},
+                {"404", global::ElvaTra.Models.ErrorResponse.CreateFromDiscriminatorValue},
+                {"500", global::ElvaTra.Models.ErrorResponse.CreateFromDiscriminatorValue},
+            };
+            return await RequestAdapter.SendAsync<global::ElvaTra.Models.ResourceMetadata>(requestInfo, global::ElvaTra.Models.ResourceMetadata.CreateFromDiscriminatorValue, errorMapping, cancellationToken).ConfigureAwait(false);
+        }
+        /// <summary>
+        /// Gets metadata for this facet type - available coordinate systems, origin tabs, facet modes, min/max element IDs, etc.
+        /// </summary>
+        /// <param name="requestConfiguration">Configuration for the request such as headers, query parameters, and middleware options.</param>
+        /// <returns>A <see cref="RequestInformation"/></returns>
+        public RequestInformation ToGetRequestInformation(Action<RequestConfiguration<DefaultQueryParameters>>? requestConfiguration = default) {
+            var requestInfo = new RequestInformation(Method.GET, UrlTemplate, PathParameters);
+            requestInfo.Configure(requestConfiguration);
+            requestInfo.Headers.TryAdd("Accept", "application/json");
+            return requestInfo;
+        }
+        /// <summary>
+        /// Returns a request builder with the provided arbitrary URL. Using this method means any other path or query parameters are ignored.
+        /// </summary>
+        /// <param name="rawUrl">The raw URL to use for the request builder.</param>
+        /// <returns>A <see cref="MetadataRequestBuilder"/></returns>
+        public MetadataRequestBuilder WithUrl(string rawUrl) {
+            return new MetadataRequestBuilder(rawUrl, RequestAdapter);
+        }
+        /// <summary>
+        /// Gets metadata for this facet type - available coordinate systems, origin tabs, facet modes, min/max element IDs, etc.
+        /// </summary>
+        [Obsolete("This class is deprecated. Please use the generic RequestConfiguration class generated by the generator.")]
+        [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+        public class MetadataRequestBuilderGetRequestConfiguration : RequestConfiguration<DefaultQueryParameters> {
+        }
+    }
+}
