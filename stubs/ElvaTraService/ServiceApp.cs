@@ -50,6 +50,7 @@ public static class ServiceApp
         MapService(api, store);
         MapFiles(api, store);
         MapJob(api, store);
+        Analysis.Map(api, store);
         return app;
     }
 

@@ -1,7 +1,9 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Text.Json.Nodes;
 using System.Threading.Tasks;
+using ElvaTra.Models;
 using Microsoft.AspNetCore.Builder;
 
 namespace ElvaTra.Tests
@@ -27,6 +29,21 @@ namespace ElvaTra.Tests
             var service = new Service(app, "http://localhost:" + new Uri(app.Urls.First()).Port);
             if (withJob) await service.Client.Job.New.PostAsync();
             return service;
+        }
+
+        /// <summary>Opens the sample job, or a job file in the stand-in's format that holds the sample's headings and this data.</summary>
+        public async Task OpenJobAsync(string data = null)
+        {
+            if (data is null)
+            {
+                await Client.Job.OpenSample.PostAsync(new OpenSampleRequest { FileName = "PortalFrame.json" });
+                return;
+            }
+            var doc = JsonNode.Parse(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "samples", "PortalFrame.json")));
+            doc["data"] = JsonNode.Parse(data);
+            var path = Path.Combine(Folder, "job.json");
+            File.WriteAllText(path, doc.ToJsonString());
+            await Client.Job.Open.PostAsync(new OpenJobRequest { FilePath = path });
         }
 
         public async ValueTask DisposeAsync()
