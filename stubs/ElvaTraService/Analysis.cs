@@ -193,7 +193,7 @@ public static class Analysis
         {
             var run = Run() ?? throw new Failure(409, "NO_RESULTS", $"There are no results: run the {kind.Route} analysis first.");
             var offset = Count(req, "offset") ?? 0;
-            var limit = Count(req, "limit") ?? 1000;
+            var limit = Count(req, "limit") ?? int.MaxValue;
             var rows = Rows(run, req.Query).Skip(offset).Take(limit).Select(r => (JsonNode)r);
             return Json(new JsonObject { ["results"] = new JsonArray([.. rows]), ["warnings"] = new JsonObject() });
         });
