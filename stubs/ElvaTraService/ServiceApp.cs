@@ -51,6 +51,7 @@ public static class ServiceApp
         MapFiles(api, store);
         MapJob(api, store);
         Collections.Map(api, store);
+        Analysis.Map(api, store);
         return app;
     }
 
@@ -137,9 +138,9 @@ public static class ServiceApp
         ["prescribedDisplacements"] = "nodeDisplacements", ["selfWeightLoads"] = "selfWeightLoads", ["thermalLoads"] = "thermalLoads",
     };
 
-    /// <summary>The load cases that the job's loads name, in order.</summary>
+    /// <summary>The load cases that the job's loads and generated moving-load cases name, in order.</summary>
     public static List<int> LoadCases(JobStore store) =>
-        [.. LoadCounts.Values.SelectMany(name => store.Data(name)).Select(l => (int?)l!["loadCase"]).OfType<int>().Distinct().Order()];
+        [.. LoadCounts.Values.Append("movingLoadCases").SelectMany(name => store.Data(name)).Select(l => (int?)l!["loadCase"]).OfType<int>().Distinct().Order()];
 
     public static JsonObject Status(JobStore store)
     {
