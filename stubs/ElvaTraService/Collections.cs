@@ -224,7 +224,7 @@ public static class Collections
         foreach (var (name, field) in spec.Lists)
         {
             if (query[name].ToString() is not { Length: > 0 } list) continue;
-            var wanted = IdList(name, list);
+            var wanted = Analysis.Ids(list, name);
             items = items.Where(i => Int(i[field]) is { } id && wanted(id));
         }
         foreach (var name in spec.Matches)
@@ -358,20 +358,6 @@ public static class Collections
             if (order != 0) return order;
         }
         return 0;
-    }
-
-    /// <summary>The ids that a list in the tree's syntax names: "5,6,10:12" is 5, 6 and 10 to 12.</summary>
-    private static Func<int, bool> IdList(string name, string list)
-    {
-        var ranges = new List<(int From, int To)>();
-        foreach (var part in list.Split(',', StringSplitOptions.TrimEntries | StringSplitOptions.RemoveEmptyEntries))
-        {
-            var ends = part.Split(':');
-            if (ends.Length > 2 || !int.TryParse(ends[0], out var from) || !int.TryParse(ends[^1], out var to))
-                throw new Failure(400, "BAD_LIST", $"{name}: \"{part}\" is neither an id nor a range a:b.");
-            ranges.Add((from, to));
-        }
-        return id => ranges.Any(r => id >= r.From && id <= r.To);
     }
 
     private static int? Number(IQueryCollection query, string name) =>
