@@ -202,7 +202,7 @@ public static class Analysis
     }
 
     /// <summary>
-    /// Reads a list of ids and inclusive ranges such as "5,6,10:12" (also "1-3", spaces as separators);
+    /// Reads a list of ids and inclusive ranges such as "5,6,10:12" (also "1-3" and "1to5 10to12", spaces as separators);
     /// none or blank selects everything.
     /// </summary>
     public static Func<int, bool> Ids(string? list, string name)
@@ -211,7 +211,7 @@ public static class Analysis
         var ranges = new List<(int From, int To)>();
         foreach (var part in list.Split([',', ' '], StringSplitOptions.RemoveEmptyEntries))
         {
-            var ends = part.Split(':', '-');
+            var ends = part.Split([":", "-", "to"], StringSplitOptions.None);
             if (ends.Length > 2 || !int.TryParse(ends[0], out var from) || !int.TryParse(ends[^1], out var to))
                 throw new Failure(400, "BAD_LIST", $"{name}: \"{list}\" is not a list such as 5,6,10:12.");
             ranges.Add((from, to));

@@ -160,9 +160,10 @@ public static class Collections
         // A bulk PATCH finds each item by the key fields in its body.
         api.MapPatch(route + "/bulk", async (HttpRequest req, bool? continueOnError) =>
             Json(store.Bulk(await Body<JsonArray>(req), continueOnError ?? false, body => Update(store, spec, body, body))));
+        // A bulk DELETE goes on after a failed item unless told otherwise.
         if (spec.Delete != Deletes.None)
             api.MapDelete(route + "/bulk", async (HttpRequest req, bool? continueOnError) =>
-                Json(DeleteBulk(store, spec, await Body<JsonArray>(req), continueOnError ?? false)));
+                Json(DeleteBulk(store, spec, await Body<JsonArray>(req), continueOnError ?? true)));
         if (spec.Library)
             api.MapPost(route + "/library", async (HttpRequest req) =>
                 Json(Create(store, spec, await Body<JsonObject>(req), "Library", "library", "name").DeepClone(), 201));

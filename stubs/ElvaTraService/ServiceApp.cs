@@ -34,7 +34,12 @@ public static class ServiceApp
                     throw new Failure(404, "NO_JOB", "No job is open.");
                 await next(ctx);
                 if (isJobRoute && !HttpMethods.IsGet(ctx.Request.Method) && ctx.Response.StatusCode < 300 && !Unmodifying.Contains(path))
+                {
                     store.IsModified = true;
+                    // Results belong to the job as it was run: a change to its structure or loads drops them.
+                    if (path.StartsWith("/job/structure") || path.StartsWith("/job/loads"))
+                        foreach (var (_, state) in store.Job["analysis"]!.AsObject()) state!.AsObject().Remove("run");
+                }
             }
             catch (Failure f)
             {
@@ -138,9 +143,9 @@ public static class ServiceApp
         ["prescribedDisplacements"] = "nodeDisplacements", ["selfWeightLoads"] = "selfWeightLoads", ["thermalLoads"] = "thermalLoads",
     };
 
-    /// <summary>The load cases that the job's loads and generated moving-load cases name, in order.</summary>
+    /// <summary>The load cases that the job's loads (moments too) and generated moving-load cases name, in order.</summary>
     public static List<int> LoadCases(JobStore store) =>
-        [.. LoadCounts.Values.Append("movingLoadCases").SelectMany(name => store.Data(name)).Select(l => (int?)l!["loadCase"]).OfType<int>().Distinct().Order()];
+        [.. LoadCounts.Values.Concat(["memberDistributedMoments", "movingLoadCases"]).SelectMany(name => store.Data(name)).Select(l => (int?)l!["loadCase"]).OfType<int>().Distinct().Order()];
 
     public static JsonObject Status(JobStore store)
     {

@@ -87,7 +87,7 @@ namespace ElvaTra.Tests
 
             // A material in use is kept; one no member uses goes.
             await structure.Members.Bulk.PatchAsync([new MemberUpdate { Id = 1, Material = steel.Id, Section = ub.Id }]);
-            await Assert.ThrowsAsync<ErrorResponse>(() => structure.Materials.Bulk.DeleteAsync([steel.Id]));
+            Assert.Equal(steel.Id, Assert.Single((await structure.Materials.Bulk.DeleteAsync([steel.Id])).Errors).Id);
             await structure.Materials.Bulk.PatchAsync([new MaterialUpdate { Id = concrete.Id, PoissonsRatio = 0.2 }]);
             Assert.Equal(concrete.Id, Assert.Single((await structure.Materials.Bulk.DeleteAsync([concrete.Id])).Succeeded).Id);
             await structure.Materials.Bulk.PostAsync([new MaterialUserCreate { Name = "Timber" }, new MaterialUserCreate { Name = "Aluminium" }]);
@@ -211,7 +211,7 @@ namespace ElvaTra.Tests
             var status = await client.Job.Status.GetAsync();
             Assert.Equal((3, 1, 0, 1), (status.Structure.Nodes, status.Structure.Members, status.Structure.Plates, status.Structure.NodeRestraints));
             Assert.Equal(0, status.Loads.LoadCases);
-            Assert.Equal(400, (await Assert.ThrowsAsync<ErrorResponse>(() => structure.Nodes.Bulk.DeleteAsync([1, 2]))).Status);
+            Assert.Equal(400, (await Assert.ThrowsAsync<ErrorResponse>(() => structure.Nodes.Bulk.DeleteAsync([1, 2], c => c.QueryParameters.ContinueOnError = false))).Status);
             Assert.Equal(3, (await structure.Nodes.GetAsync()).Count);
         }
     }
