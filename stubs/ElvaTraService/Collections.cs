@@ -16,6 +16,7 @@ public static class Collections
     /// <summary>One collection: its route under /job, its data name and the fields of its key model.</summary>
     private sealed record Spec(string Route, string Name, string[] Key)
     {
+        /// <summary>Fields a create needs (a library create names its own instead).</summary>
         public string[] Required { get; init; } = [];
         public Ref[] Refs { get; init; } = [];
         /// <summary>Id-list query parameters ("5,6,10:12") and the field each one filters.</summary>
@@ -166,7 +167,7 @@ public static class Collections
                 Json(DeleteBulk(store, spec, await Body<JsonArray>(req), continueOnError ?? true)));
         if (spec.Library)
             api.MapPost(route + "/library", async (HttpRequest req) =>
-                Json(Create(store, spec, await Body<JsonObject>(req), "Library", "library", "name").DeepClone(), 201));
+                Json(Create(store, spec, await Body<JsonObject>(req), "Library", "library", spec.Name == "sections" ? "mark" : "name").DeepClone(), 201));
         if (spec.Metadata)
             api.MapGet(route + "/metadata", () =>
                 Json(new JsonObject { ["record_count"] = store.Data(spec.Name).Count, ["mime_type"] = "application/json" }));
@@ -174,11 +175,11 @@ public static class Collections
         {
             JsonObject Key(HttpRequest req) => new(spec.Key.Select(f =>
                 KeyValuePair.Create(f, fixedKey?[f]?.DeepClone() ?? (JsonNode?)int.Parse((string)req.RouteValues[f]!))));
-            api.MapGet(route + path, (HttpRequest req) => Json(Get(store, spec, Key(req)).DeepClone()));
+            api.MapGet(route + path, (HttpRequest req) => Json(Held(store, spec, Key(req)).DeepClone()));
             api.MapPatch(route + path, async (HttpRequest req) => Json(Update(store, spec, Key(req), await Body<JsonObject>(req)).DeepClone()));
             api.MapDelete(route + path, (HttpRequest req) =>
             {
-                Remove(store, spec, Get(store, spec, Key(req)), new());
+                Remove(store, spec, Held(store, spec, Key(req)), new());
                 return Results.NoContent();
             });
         }
@@ -239,21 +240,28 @@ public static class Collections
     private static JsonObject Create(JobStore store, Spec spec, JsonObject body, string source = "User", params string[] required)
     {
         var item = Merge(new JsonObject(), body);
-        if (spec.Auto is { } auto && item[auto] is null) item[auto] = NextFree(store, spec, item);
-        Check(store, spec, item, [.. spec.Key, .. spec.Required, .. required]);
-        if (Find(store, spec, item) is not null) throw new Failure(409, "DUPLICATE_KEY", $"{Title(spec, item)} exists already.");
         if (spec.Library) item["source"] = source;
+        // A create that names an existing section changes it, as a PATCH would.
+        if (spec.Name == "sections" && Find(store, spec, item) is not null) return Update(store, spec, item, item, required);
+        if (spec.Auto is { } auto && item[auto] is null) item[auto] = NextFree(store, spec, item);
+        Check(store, spec, item, [.. spec.Key, .. source == "User" ? spec.Required : [], .. required]);
+        if (Find(store, spec, item) is { } held)
+        {
+            // A node's constraint is replaced whole.
+            if (spec.Name != "nodeConstraints") throw new Failure(409, "DUPLICATE_KEY", $"{Title(spec, item)} exists already.");
+            store.Data(spec.Name).Remove(held);
+        }
         store.Data(spec.Name).Add(item);
         return item;
     }
 
     /// <summary>Changes the item with the given key; its key stays as it is.</summary>
-    private static JsonObject Update(JobStore store, Spec spec, JsonObject key, JsonObject body)
+    private static JsonObject Update(JobStore store, Spec spec, JsonObject key, JsonObject body, params string[] required)
     {
         var item = Get(store, spec, key);
         var changed = Merge(item.DeepClone().AsObject(), body);
         foreach (var field in spec.Key) changed[field] = item[field]!.DeepClone();
-        Check(store, spec, changed, spec.Required);
+        Check(store, spec, changed, required);
         var items = store.Data(spec.Name);
         items[items.IndexOf(item)] = changed;
         return changed;
@@ -267,7 +275,7 @@ public static class Collections
         var result = store.Bulk(items, continueOnError, item =>
         {
             var key = spec.Delete == Deletes.Keys ? item : new JsonObject { [spec.Key[0]] = item["id"]?.DeepClone() };
-            Remove(store, spec, Get(store, spec, key), removed);
+            Remove(store, spec, Held(store, spec, key), removed);
             return spec.Delete == Deletes.Keys ? KeyOf(spec, item) : item;
         });
         if (spec.Delete != Deletes.Cascade) return result;
@@ -336,6 +344,11 @@ public static class Collections
             if (key[field] is null) throw new Failure(400, "MISSING_FIELD", $"{spec.Name}: {field} is required.");
         return Find(store, spec, key) ?? throw new Failure(404, "NOT_FOUND", $"{Title(spec, key)} does not exist.");
     }
+
+    /// <summary>The item with the key; a node with no constraint has one with nothing set.</summary>
+    private static JsonObject Held(JobStore store, Spec spec, JsonObject key) =>
+        spec.Name == "nodeConstraints" && Find(store, spec, key) is null && store.Data("nodes").Any(n => Same(n!["id"], key["slaveNode"]))
+            ? key : Get(store, spec, key);
 
     private static JsonObject? Find(JobStore store, Spec spec, JsonObject key) =>
         store.Data(spec.Name).OfType<JsonObject>().FirstOrDefault(i => spec.Key.All(f => Same(i[f], key[f])));

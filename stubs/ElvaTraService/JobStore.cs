@@ -60,6 +60,17 @@ public sealed class JobStore(string samplesFolder)
         Errors.Clear();
     }
 
+    /// <summary>Makes doc, as written to path, the open job; when it was opened and its errors stay.</summary>
+    public void Saved(JsonObject doc, string path)
+    {
+        Doc = doc;
+        FilePath = path;
+        Name = Path.GetFileName(path);
+        Source = "Local";
+        IsNew = false;
+        IsModified = false;
+    }
+
     public void Close()
     {
         Doc = null;

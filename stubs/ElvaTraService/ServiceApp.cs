@@ -43,7 +43,7 @@ public static class ServiceApp
             }
             catch (Failure f)
             {
-                if (store.Doc is not null) store.Errors.Add($"{ctx.Request.Method} {ctx.Request.Path}: {f.Message}");
+                if (store.Doc is not null && ctx.Request.Path.StartsWithSegments("/api/v1/job")) store.Errors.Add($"{ctx.Request.Method} {ctx.Request.Path}: {f.Message}");
                 await Json(ErrorBody(f), f.Status).ExecuteAsync(ctx);
             }
             finally
@@ -215,7 +215,8 @@ public static class ServiceApp
             var body = await Body<JsonObject>(req);
             var path = (string?)body["filename"] ?? store.FilePath ?? throw new Failure(400, "NO_FILE_NAME", "The job has no file yet: give a filename.");
             path = Path.GetFullPath(path);
-            var doc = store.Job;
+            // The job changes only once the file is written.
+            var doc = store.Job.DeepClone().AsObject();
             doc["savedAt"] = DateTimeOffset.UtcNow.ToString("o");
             if (path != store.FilePath) doc["version"] = (string?)body["version"] ?? Version;
             try
@@ -226,7 +227,7 @@ public static class ServiceApp
             {
                 throw new Failure(409, "SAVE_FAILED", $"The job could not be saved to {path}: {e.Message}");
             }
-            store.Load(doc, path, Path.GetFileName(path), "Local", false);
+            store.Saved(doc, path);
             return Json(Status(store), 201);
         });
         api.MapPost("/job/close", () =>
@@ -260,6 +261,7 @@ public static class ServiceApp
             if (filters.Any(f => (int)f!["id"]! == id)) throw new Failure(409, "DUPLICATE_ID", $"Filter {id} exists already.");
             var filter = Merge(new JsonObject { ["id"] = id, ["name"] = $"Filter {id}" }, body);
             filter["id"] = id;
+            Unique(filter["name"], id);
             filters.Add(filter);
             return filter;
         }
@@ -269,7 +271,14 @@ public static class ServiceApp
             var id = (int?)body["id"];
             var filter = Filters().FirstOrDefault(f => id is null || (int)f!["id"]! == id)?.AsObject()
                 ?? throw new Failure(404, "NOT_FOUND", $"Filter {id} does not exist.");
+            Unique(body["name"], (int)filter["id"]!);
             return Merge(filter, body);
+        }
+        // A filter's name is unique among the job's filters.
+        void Unique(JsonNode? name, int id)
+        {
+            if (name is not null && Filters().Any(f => (int)f!["id"]! != id && (string?)f["name"] == (string?)name))
+                throw new Failure(400, "DUPLICATE_NAME", $"A filter is named {name} already.");
         }
         api.MapGet("/job/filters", () => Json(Filters()));
         api.MapPost("/job/filters", async (HttpRequest req) => Json(Create(await Body<JsonObject>(req)), 201));

@@ -78,7 +78,7 @@ namespace ElvaTra.Tests
             Assert.Equal(["N32"], (await structure.Materials.GetAsync(c => c.QueryParameters.Materials = "2")).Select(m => m.Name));
 
             var ub = await structure.Sections.PostAsync(new SectionUserCreate { Name = "310UB40", A = 5210 });
-            var shs = await structure.Sections.Library.PostAsync(new SectionLibraryCreate { Library = "Tubes", Name = "100x100x6SHS" });
+            var shs = await structure.Sections.Library.PostAsync(new SectionLibraryCreate { Library = "Tubes", Mark = "100x100x6SHS" });
             Assert.Equal((PropertySource.Library, 2), (shs.Source, shs.Id));
             var sections = await structure.Sections.Bulk.PatchAsync([new SectionUpdate { Id = ub.Id, Mark = "B1" }, new SectionUpdate { Id = shs.Id, Mark = "C1" }]);
             Assert.Equal(["B1", "C1"], sections.Succeeded.Select(s => s.Mark));
@@ -175,7 +175,7 @@ namespace ElvaTra.Tests
             Assert.Equal(1, (await constraints[4].PatchAsync(new NodeConstraintUpdate { ConstraintCode = "FRFRRR" })).MasterNode);
             await constraints.Bulk.PatchAsync([new NodeConstraintUpdate { SlaveNode = 3, XVector = 1 }]);
             await constraints[3].DeleteAsync();
-            Assert.Equal(404, (await Assert.ThrowsAsync<ErrorResponse>(() => constraints[3].GetAsync())).Status);
+            Assert.Null((await constraints[3].GetAsync()).MasterNode);
             Assert.Equal([4], (await constraints.GetAsync(c => c.QueryParameters.Nodes = "3:4")).Select(c => c.SlaveNode));
             Assert.Equal(4, Assert.Single((await constraints.Bulk.DeleteAsync([4])).Succeeded).Id);
         }
