@@ -18,16 +18,13 @@ namespace ElvaTra
         public ElvaTraClient(global::Microsoft.Kiota.Abstractions.IRequestAdapter requestAdapter) : base(requestAdapter) { }
 
         /// <summary>
-        /// Builds a client that accepts the API's server certificate,
+        /// Builds a client that validates the API's server certificate,
         /// with a 30-minute timeout suitable for long-running calculations.
         /// </summary>
         public static ElvaTraClient CreateClient(string baseUrl = DefaultBaseUrl)
         {
             var httpClient = global::Microsoft.Kiota.Http.HttpClientLibrary.KiotaClientFactory.Create(
-                new HttpClientHandler
-                {
-                    ServerCertificateCustomValidationCallback = HttpClientHandler.DangerousAcceptAnyServerCertificateValidator,
-                },
+                new HttpClientHandler(),
                 new global::Microsoft.Kiota.Abstractions.IRequestOption[]
                 {
                     new global::Microsoft.Kiota.Http.HttpClientLibrary.Middleware.Options.RedirectHandlerOption
