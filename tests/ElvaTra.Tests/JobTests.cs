@@ -1,5 +1,9 @@
+using System;
 using System.IO;
 using System.Linq;
+using System.Net.Http;
+using System.Security.Cryptography;
+using System.Security.Cryptography.X509Certificates;
 using System.Threading.Tasks;
 using ElvaTra.Models;
 using Xunit;
@@ -16,6 +20,21 @@ namespace ElvaTra.Tests
             var info = await service.Client.Service.Info.GetAsync();
             Assert.False(string.IsNullOrEmpty(info.EvreRixVersion));
             Assert.Equal("/api/v1", info.ApiPath);
+        }
+
+        [Fact]
+        public async Task ServerCertificateNoOneTrustsIsRefused()
+        {
+            using var key = RSA.Create(2048);
+            var request = new CertificateRequest("CN=localhost", key, HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1);
+            using var certificate = request.CreateSelfSigned(DateTimeOffset.Now.AddDays(-1), DateTimeOffset.Now.AddDays(1));
+            var path = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".pfx");
+            File.WriteAllBytes(path, certificate.Export(X509ContentType.Pfx));
+            await using var app = ElvaTraService.ServiceApp.Create(["--urls", "https://127.0.0.1:0", "--Kestrel:Certificates:Default:Path=" + path, "--Logging:LogLevel:Default=Warning"], "https://127.0.0.1:0");
+            await app.StartAsync();
+            File.Delete(path);
+            var client = ElvaTraClient.CreateClient("https://localhost:" + new Uri(app.Urls.First()).Port);
+            await Assert.ThrowsAsync<HttpRequestException>(() => client.Service.Info.GetAsync());
         }
 
         [Fact]
