@@ -51,7 +51,7 @@ namespace ElvaTra.Models
         /// </summary>
         public virtual IDictionary<string, Action<IParseNode>> GetFieldDeserializers()
         {
-            // The wire key "source" sets both SourceEscaped and Source (the second part's name for
+            // The wire key "source" sets both SourceEscaped and Source (the name in ErrorResponse.Details.cs for
             // the same field).
             return new Dictionary<string, Action<IParseNode>>
             {
